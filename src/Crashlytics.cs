@@ -391,6 +391,178 @@ namespace Bindings.CrashlyticsKit {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='log' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("log", "(ILjava/lang/String;Ljava/lang/String;)V", "")]
+		public static unsafe void Log (int p0, string p1, string p2)
+		{
+			if (id_log_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_log_ILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "log", "(ILjava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_log_ILjava_lang_String_Ljava_lang_String_, new JValue (p0), new JValue (native_p1), new JValue (native_p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='log' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("log", "(Ljava/lang/String;)V", "")]
+		public static unsafe void Log (string p0)
+		{
+			if (id_log_Ljava_lang_String_ == IntPtr.Zero)
+				id_log_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "log", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_log_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='logException' and count(parameter)=1 and parameter[1][@type='java.lang.Throwable']]"
+		[Register ("logException", "(Ljava/lang/Throwable;)V", "")]
+		public static unsafe void LogException (global::Java.Lang.Throwable p0)
+		{
+			if (id_logException_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_logException_Ljava_lang_Throwable_ = JNIEnv.GetStaticMethodID (class_ref, "logException", "(Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_logException_Ljava_lang_Throwable_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setBool' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
+		[Register ("setBool", "(Ljava/lang/String;Z)V", "")]
+		public static unsafe void SetBool (string p0, bool p1)
+		{
+			if (id_setBool_Ljava_lang_String_Z == IntPtr.Zero)
+				id_setBool_Ljava_lang_String_Z = JNIEnv.GetStaticMethodID (class_ref, "setBool", "(Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setBool_Ljava_lang_String_Z, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setDouble' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='double']]"
+		[Register ("setDouble", "(Ljava/lang/String;D)V", "")]
+		public static unsafe void SetDouble (string p0, double p1)
+		{
+			if (id_setDouble_Ljava_lang_String_D == IntPtr.Zero)
+				id_setDouble_Ljava_lang_String_D = JNIEnv.GetStaticMethodID (class_ref, "setDouble", "(Ljava/lang/String;D)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setDouble_Ljava_lang_String_D, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setFloat' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='float']]"
+		[Register ("setFloat", "(Ljava/lang/String;F)V", "")]
+		public static unsafe void SetFloat (string p0, float p1)
+		{
+			if (id_setFloat_Ljava_lang_String_F == IntPtr.Zero)
+				id_setFloat_Ljava_lang_String_F = JNIEnv.GetStaticMethodID (class_ref, "setFloat", "(Ljava/lang/String;F)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setFloat_Ljava_lang_String_F, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setInt' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
+		[Register ("setInt", "(Ljava/lang/String;I)V", "")]
+		public static unsafe void SetInt (string p0, int p1)
+		{
+			if (id_setInt_Ljava_lang_String_I == IntPtr.Zero)
+				id_setInt_Ljava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "setInt", "(Ljava/lang/String;I)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setInt_Ljava_lang_String_I, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setLong' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='long']]"
+		[Register ("setLong", "(Ljava/lang/String;J)V", "")]
+		public static unsafe void SetLong (string p0, long p1)
+		{
+			if (id_setLong_Ljava_lang_String_J == IntPtr.Zero)
+				id_setLong_Ljava_lang_String_J = JNIEnv.GetStaticMethodID (class_ref, "setLong", "(Ljava/lang/String;J)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setLong_Ljava_lang_String_J, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setString' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("setString", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public static unsafe void SetString (string p0, string p1)
+		{
+			if (id_setString_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setString_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setString", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setString_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setUserEmail' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setUserEmail", "(Ljava/lang/String;)V", "")]
+		public static unsafe void SetUserEmail (string p0)
+		{
+			if (id_setUserEmail_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserEmail_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setUserEmail", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setUserEmail_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setUserIdentifier' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setUserIdentifier", "(Ljava/lang/String;)V", "")]
+		public static unsafe void SetUserIdentifier (string p0)
+		{
+			if (id_setUserIdentifier_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserIdentifier_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setUserIdentifier", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setUserIdentifier_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='setUserName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setUserName", "(Ljava/lang/String;)V", "")]
+		public static unsafe void SetUserName (string p0)
+		{
+			if (id_setUserName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserName_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "setUserName", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallStaticVoidMethod  (class_ref, id_setUserName_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_verifyPinning_Ljava_net_URL_;
 #pragma warning disable 0169
 		static Delegate GetVerifyPinning_Ljava_net_URL_Handler ()
@@ -413,6 +585,24 @@ namespace Bindings.CrashlyticsKit {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics']/method[@name='verifyPinning' and count(parameter)=1 and parameter[1][@type='java.net.URL']]"
+		[Register ("verifyPinning", "(Ljava/net/URL;)Z", "GetVerifyPinning_Ljava_net_URL_Handler")]
+		public virtual unsafe bool VerifyPinning (global::Java.Net.URL p0)
+		{
+			if (id_verifyPinning_Ljava_net_URL_ == IntPtr.Zero)
+				id_verifyPinning_Ljava_net_URL_ = JNIEnv.GetMethodID (class_ref, "verifyPinning", "(Ljava/net/URL;)Z");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			try {
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_verifyPinning_Ljava_net_URL_, new JValue (native_p0));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "verifyPinning", "(Ljava/net/URL;)Z"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.crashlytics.android']/class[@name='Crashlytics.Builder']"
 		[Register ("com/crashlytics/android/Crashlytics$Builder", DoNotGenerateAcw=true)]

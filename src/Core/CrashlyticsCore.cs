@@ -335,6 +335,26 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_log_ILjava_lang_String_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='log' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("log", "(ILjava/lang/String;Ljava/lang/String;)V", "GetLog_ILjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void Log (int priority, string tag, string msg)
+		{
+			if (id_log_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_log_ILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "log", "(ILjava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_tag = JNIEnv.NewString (tag);
+			IntPtr native_msg = JNIEnv.NewString (msg);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_log_ILjava_lang_String_Ljava_lang_String_, new JValue (priority), new JValue (native_tag), new JValue (native_msg));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "log", "(ILjava/lang/String;Ljava/lang/String;)V"), new JValue (priority), new JValue (native_tag), new JValue (native_msg));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
+		}
+
 		static Delegate cb_log_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetLog_Ljava_lang_String_Handler ()
@@ -358,6 +378,24 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_log_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='log' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("log", "(Ljava/lang/String;)V", "GetLog_Ljava_lang_String_Handler")]
+		public virtual unsafe void Log (string msg)
+		{
+			if (id_log_Ljava_lang_String_ == IntPtr.Zero)
+				id_log_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "log", "(Ljava/lang/String;)V");
+			IntPtr native_msg = JNIEnv.NewString (msg);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_log_Ljava_lang_String_, new JValue (native_msg));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "log", "(Ljava/lang/String;)V"), new JValue (native_msg));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
+		}
+
 		static Delegate cb_logException_Ljava_lang_Throwable_;
 #pragma warning disable 0169
 		static Delegate GetLogException_Ljava_lang_Throwable_Handler ()
@@ -378,6 +416,24 @@ namespace Bindings.CrashlyticsKit.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_logException_Ljava_lang_Throwable_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='logException' and count(parameter)=1 and parameter[1][@type='java.lang.Throwable']]"
+		[Register ("logException", "(Ljava/lang/Throwable;)V", "GetLogException_Ljava_lang_Throwable_Handler")]
+		public virtual unsafe void LogException (global::Java.Lang.Throwable throwable)
+		{
+			if (id_logException_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_logException_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "logException", "(Ljava/lang/Throwable;)V");
+			IntPtr native_throwable = JNIEnv.ToLocalJniHandle (throwable);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_logException_Ljava_lang_Throwable_, new JValue (native_throwable));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logException", "(Ljava/lang/Throwable;)V"), new JValue (native_throwable));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_throwable);
+			}
+		}
 
 		static Delegate cb_setBool_Ljava_lang_String_Z;
 #pragma warning disable 0169
@@ -402,6 +458,24 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_setBool_Ljava_lang_String_Z;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setBool' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='boolean']]"
+		[Register ("setBool", "(Ljava/lang/String;Z)V", "GetSetBool_Ljava_lang_String_ZHandler")]
+		public virtual unsafe void SetBool (string key, bool valueParam)
+		{
+			if (id_setBool_Ljava_lang_String_Z == IntPtr.Zero)
+				id_setBool_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "setBool", "(Ljava/lang/String;Z)V");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setBool_Ljava_lang_String_Z, new JValue (native_key), new JValue (valueParam));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBool", "(Ljava/lang/String;Z)V"), new JValue (native_key), new JValue (valueParam));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
+
 		static Delegate cb_setDouble_Ljava_lang_String_D;
 #pragma warning disable 0169
 		static Delegate GetSetDouble_Ljava_lang_String_DHandler ()
@@ -425,6 +499,24 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_setDouble_Ljava_lang_String_D;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setDouble' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='double']]"
+		[Register ("setDouble", "(Ljava/lang/String;D)V", "GetSetDouble_Ljava_lang_String_DHandler")]
+		public virtual unsafe void SetDouble (string key, double valueParam)
+		{
+			if (id_setDouble_Ljava_lang_String_D == IntPtr.Zero)
+				id_setDouble_Ljava_lang_String_D = JNIEnv.GetMethodID (class_ref, "setDouble", "(Ljava/lang/String;D)V");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDouble_Ljava_lang_String_D, new JValue (native_key), new JValue (valueParam));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDouble", "(Ljava/lang/String;D)V"), new JValue (native_key), new JValue (valueParam));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
+
 		static Delegate cb_setFloat_Ljava_lang_String_F;
 #pragma warning disable 0169
 		static Delegate GetSetFloat_Ljava_lang_String_FHandler ()
@@ -443,6 +535,24 @@ namespace Bindings.CrashlyticsKit.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_setFloat_Ljava_lang_String_F;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setFloat' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='float']]"
+		[Register ("setFloat", "(Ljava/lang/String;F)V", "GetSetFloat_Ljava_lang_String_FHandler")]
+		public virtual unsafe void SetFloat (string key, float valueParam)
+		{
+			if (id_setFloat_Ljava_lang_String_F == IntPtr.Zero)
+				id_setFloat_Ljava_lang_String_F = JNIEnv.GetMethodID (class_ref, "setFloat", "(Ljava/lang/String;F)V");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFloat_Ljava_lang_String_F, new JValue (native_key), new JValue (valueParam));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFloat", "(Ljava/lang/String;F)V"), new JValue (native_key), new JValue (valueParam));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
 
 		static Delegate cb_setInt_Ljava_lang_String_I;
 #pragma warning disable 0169
@@ -463,6 +573,24 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_setInt_Ljava_lang_String_I;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setInt' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
+		[Register ("setInt", "(Ljava/lang/String;I)V", "GetSetInt_Ljava_lang_String_IHandler")]
+		public virtual unsafe void SetInt (string key, int valueParam)
+		{
+			if (id_setInt_Ljava_lang_String_I == IntPtr.Zero)
+				id_setInt_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "setInt", "(Ljava/lang/String;I)V");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setInt_Ljava_lang_String_I, new JValue (native_key), new JValue (valueParam));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInt", "(Ljava/lang/String;I)V"), new JValue (native_key), new JValue (valueParam));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
+
 		static Delegate cb_setLong_Ljava_lang_String_J;
 #pragma warning disable 0169
 		static Delegate GetSetLong_Ljava_lang_String_JHandler ()
@@ -481,6 +609,24 @@ namespace Bindings.CrashlyticsKit.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_setLong_Ljava_lang_String_J;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setLong' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='long']]"
+		[Register ("setLong", "(Ljava/lang/String;J)V", "GetSetLong_Ljava_lang_String_JHandler")]
+		public virtual unsafe void SetLong (string key, long valueParam)
+		{
+			if (id_setLong_Ljava_lang_String_J == IntPtr.Zero)
+				id_setLong_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "setLong", "(Ljava/lang/String;J)V");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setLong_Ljava_lang_String_J, new JValue (native_key), new JValue (valueParam));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLong", "(Ljava/lang/String;J)V"), new JValue (native_key), new JValue (valueParam));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
 
 		static Delegate cb_setString_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -505,6 +651,26 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_setString_Ljava_lang_String_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setString' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("setString", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetString_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetString (string key, string valueParam)
+		{
+			if (id_setString_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setString_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setString", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_key = JNIEnv.NewString (key);
+			IntPtr native_valueParam = JNIEnv.NewString (valueParam);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setString_Ljava_lang_String_Ljava_lang_String_, new JValue (native_key), new JValue (native_valueParam));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setString", "(Ljava/lang/String;Ljava/lang/String;)V"), new JValue (native_key), new JValue (native_valueParam));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+				JNIEnv.DeleteLocalRef (native_valueParam);
+			}
+		}
+
 		static Delegate cb_setUserEmail_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetUserEmail_Ljava_lang_String_Handler ()
@@ -528,6 +694,24 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_setUserEmail_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setUserEmail' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setUserEmail", "(Ljava/lang/String;)V", "GetSetUserEmail_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetUserEmail (string email)
+		{
+			if (id_setUserEmail_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserEmail_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserEmail", "(Ljava/lang/String;)V");
+			IntPtr native_email = JNIEnv.NewString (email);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setUserEmail_Ljava_lang_String_, new JValue (native_email));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserEmail", "(Ljava/lang/String;)V"), new JValue (native_email));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_email);
+			}
+		}
+
 		static Delegate cb_setUserIdentifier_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetUserIdentifier_Ljava_lang_String_Handler ()
@@ -547,6 +731,24 @@ namespace Bindings.CrashlyticsKit.Core {
 
 		static IntPtr id_setUserIdentifier_Ljava_lang_String_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setUserIdentifier' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setUserIdentifier", "(Ljava/lang/String;)V", "GetSetUserIdentifier_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetUserIdentifier (string identifier)
+		{
+			if (id_setUserIdentifier_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserIdentifier_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserIdentifier", "(Ljava/lang/String;)V");
+			IntPtr native_identifier = JNIEnv.NewString (identifier);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setUserIdentifier_Ljava_lang_String_, new JValue (native_identifier));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserIdentifier", "(Ljava/lang/String;)V"), new JValue (native_identifier));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_identifier);
+			}
+		}
+
 		static Delegate cb_setUserName_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetUserName_Ljava_lang_String_Handler ()
@@ -565,6 +767,24 @@ namespace Bindings.CrashlyticsKit.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_setUserName_Ljava_lang_String_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='setUserName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setUserName", "(Ljava/lang/String;)V", "GetSetUserName_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetUserName (string name)
+		{
+			if (id_setUserName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserName", "(Ljava/lang/String;)V");
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setUserName_Ljava_lang_String_, new JValue (native_name));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserName", "(Ljava/lang/String;)V"), new JValue (native_name));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
 
 		static Delegate cb_verifyPinning_Ljava_net_URL_;
 #pragma warning disable 0169
@@ -590,6 +810,24 @@ namespace Bindings.CrashlyticsKit.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_verifyPinning_Ljava_net_URL_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore']/method[@name='verifyPinning' and count(parameter)=1 and parameter[1][@type='java.net.URL']]"
+		[Register ("verifyPinning", "(Ljava/net/URL;)Z", "GetVerifyPinning_Ljava_net_URL_Handler")]
+		public virtual unsafe bool VerifyPinning (global::Java.Net.URL url)
+		{
+			if (id_verifyPinning_Ljava_net_URL_ == IntPtr.Zero)
+				id_verifyPinning_Ljava_net_URL_ = JNIEnv.GetMethodID (class_ref, "verifyPinning", "(Ljava/net/URL;)Z");
+			IntPtr native_url = JNIEnv.ToLocalJniHandle (url);
+			try {
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod  (Handle, id_verifyPinning_Ljava_net_URL_, new JValue (native_url));
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "verifyPinning", "(Ljava/net/URL;)Z"), new JValue (native_url));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_url);
+			}
+		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore.Builder']"
 		[global::Android.Runtime.Register ("com/crashlytics/android/core/CrashlyticsCore$Builder", DoNotGenerateAcw=true)]
@@ -706,6 +944,22 @@ namespace Bindings.CrashlyticsKit.Core {
 
 			static IntPtr id_delay_F;
 
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore.Builder']/method[@name='delay' and count(parameter)=1 and parameter[1][@type='float']]"
+			[Register ("delay", "(F)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;", "GetDelay_FHandler")]
+			public virtual unsafe global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder Delay (float delay)
+			{
+				if (id_delay_F == IntPtr.Zero)
+					id_delay_F = JNIEnv.GetMethodID (class_ref, "delay", "(F)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;");
+				try {
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder> (JNIEnv.CallObjectMethod  (Handle, id_delay_F, new JValue (delay)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delay", "(F)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;"), new JValue (delay)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
 			static Delegate cb_disabled_Z;
 #pragma warning disable 0169
 			static Delegate GetDisabled_ZHandler ()
@@ -723,6 +977,22 @@ namespace Bindings.CrashlyticsKit.Core {
 #pragma warning restore 0169
 
 			static IntPtr id_disabled_Z;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore.Builder']/method[@name='disabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("disabled", "(Z)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;", "GetDisabled_ZHandler")]
+			public virtual unsafe global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder Disabled (bool isDisabled)
+			{
+				if (id_disabled_Z == IntPtr.Zero)
+					id_disabled_Z = JNIEnv.GetMethodID (class_ref, "disabled", "(Z)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;");
+				try {
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder> (JNIEnv.CallObjectMethod  (Handle, id_disabled_Z, new JValue (isDisabled)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "disabled", "(Z)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;"), new JValue (isDisabled)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			static Delegate cb_listener_Lcom_crashlytics_android_core_CrashlyticsListener_;
 #pragma warning disable 0169
@@ -745,6 +1015,24 @@ namespace Bindings.CrashlyticsKit.Core {
 #pragma warning restore 0169
 
 			static IntPtr id_listener_Lcom_crashlytics_android_core_CrashlyticsListener_;
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore.Builder']/method[@name='listener' and count(parameter)=1 and parameter[1][@type='com.crashlytics.android.core.CrashlyticsListener']]"
+			[Register ("listener", "(Lcom/crashlytics/android/core/CrashlyticsListener;)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;", "GetListener_Lcom_crashlytics_android_core_CrashlyticsListener_Handler")]
+			public virtual unsafe global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder Listener (global::Bindings.CrashlyticsKit.Core.ICrashlyticsListener listener)
+			{
+				if (id_listener_Lcom_crashlytics_android_core_CrashlyticsListener_ == IntPtr.Zero)
+					id_listener_Lcom_crashlytics_android_core_CrashlyticsListener_ = JNIEnv.GetMethodID (class_ref, "listener", "(Lcom/crashlytics/android/core/CrashlyticsListener;)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;");
+				IntPtr native_listener = JNIEnv.ToLocalJniHandle (listener);
+				try {
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder> (JNIEnv.CallObjectMethod  (Handle, id_listener_Lcom_crashlytics_android_core_CrashlyticsListener_, new JValue (native_listener)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Bindings.CrashlyticsKit.Core.CrashlyticsCore.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "listener", "(Lcom/crashlytics/android/core/CrashlyticsListener;)Lcom/crashlytics/android/core/CrashlyticsCore$Builder;"), new JValue (native_listener)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_listener);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.crashlytics.android.core']/class[@name='CrashlyticsCore.CrashMarkerCheck']"
