@@ -140,7 +140,7 @@ public class CrashlyticsCore extends Kit {
 		out.flush ();
 		File file;
 		synchronized (CrashlyticsCore.class) {
-			file = new File (REPORTS, (fatal ? "fatal-" : "non-fatal-") + System.currentTimeMillis () + "-" + ++reportCount + ".txt");
+			file = new File (REPORTS, String.format ("%s-%d-%06d.txt", fatal ? "fatal" : "non-fatal", System.currentTimeMillis (), ++reportCount));
 		}
 		if (fatal || delay <= 0) {
 			write (file, text.toString (), fatal);
