@@ -27,6 +27,10 @@ namespace Bindings.CrashlyticsKit.Tests {
 		public void CrashlyticsDidDetectCrashDuringPreviousExecution () => Calls++;
 	}
 
+	class AppCore : CrashlyticsCore {
+		public override string Identifier => "app-" + base.Identifier;
+	}
+
 	[TestCaseOrderer ("Bindings.CrashlyticsKit.Tests.ByName", "Bindings.CrashlyticsKit.Tests")]
 	public class JobTests {
 		const string Reports = "crashlytics-reports";
@@ -247,6 +251,17 @@ namespace Bindings.CrashlyticsKit.Tests {
 			earlier.LogException (new Java.Lang.Throwable ("earlier"));
 			later.LogException (new Java.Lang.Throwable ("later"));
 			Assert.Equal (new [] { false, true }, ReportTexts ().Select (r => r.Contains ("log: to the later core")));
+		}
+
+		[Fact]
+		public void ManagedSubclassReachesTheJavaMembersThroughTheNonvirtualBranch ()
+		{
+			CrashlyticsCore core = Start (new AppCore ());
+			Assert.Equal ("app-crashlytics-core", core.Identifier);
+			Assert.Same (core, Crashlytics.Instance.Core);
+			core.Log ("from the subclass");
+			core.LogException (new Java.Lang.Throwable ("event"));
+			Assert.Contains ("log: from the subclass", ReportTexts ().Single ());
 		}
 	}
 }
