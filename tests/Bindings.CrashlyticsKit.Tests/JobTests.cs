@@ -216,7 +216,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		[Fact]
 		public void Job10_DelayedReportIsWrittenAfterTheDelayWithWhatWasRecordedAtTheEvent ()
 		{
-			CrashlyticsCore core = Start (new CrashlyticsCore.Builder ().Delay (1).Build ());
+			CrashlyticsCore core = Start (new CrashlyticsCore.Builder ().Delay (2).Build ());
 			core.Log ("before");
 			DateTime eventTime = DateTime.UtcNow;
 			core.LogException (new Java.Lang.Throwable ("delayed"));
@@ -226,7 +226,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 
 			while (ReportTexts ().Length == 0 && DateTime.UtcNow - eventTime < TimeSpan.FromSeconds (10))
 				Thread.Sleep (50);
-			Assert.True (DateTime.UtcNow - eventTime >= TimeSpan.FromSeconds (1));
+			Assert.True (DateTime.UtcNow - eventTime >= TimeSpan.FromSeconds (2));
 			string[] logs = Lines (ReportTexts ().Single ()).Where (l => l.StartsWith ("log: ")).ToArray ();
 			Assert.Equal (new [] { "log: before" }, logs);
 		}
