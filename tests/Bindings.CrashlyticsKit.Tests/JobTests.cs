@@ -210,7 +210,6 @@ namespace Bindings.CrashlyticsKit.Tests {
 			Assert.Equal (0, listener.Calls);
 			Assert.True (File.Exists (Marker));
 			Assert.Empty (ReportTexts ());
-
 		}
 
 		[Fact]
