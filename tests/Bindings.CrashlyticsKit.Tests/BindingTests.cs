@@ -15,10 +15,11 @@ using Xunit.Sdk;
 namespace Bindings.CrashlyticsKit.Tests {
 
 	// The tests share one JVM and the Java side's static state (the Crashlytics and core made
-	// last), so they run in one class, in the order of their names.
-	public class ByName : ITestCaseOrderer {
+	// last), so they run in one class: the one named First_ first, the others in the order of
+	// their names.
+	public class FirstThenByName : ITestCaseOrderer {
 		public IEnumerable<T> OrderTestCases<T> (IEnumerable<T> testCases) where T : ITestCase
-			=> testCases.OrderBy (t => t.TestMethod.Method.Name, StringComparer.Ordinal);
+			=> testCases.OrderBy (t => !t.TestMethod.Method.Name.StartsWith ("First_")).ThenBy (t => t.TestMethod.Method.Name, StringComparer.Ordinal);
 	}
 
 	class Listener : Java.Lang.Object, ICrashlyticsListener {
@@ -31,12 +32,12 @@ namespace Bindings.CrashlyticsKit.Tests {
 		public override string Identifier => "app-" + base.Identifier;
 	}
 
-	[TestCaseOrderer ("Bindings.CrashlyticsKit.Tests.ByName", "Bindings.CrashlyticsKit.Tests")]
-	public class JobTests {
+	[TestCaseOrderer ("Bindings.CrashlyticsKit.Tests.FirstThenByName", "Bindings.CrashlyticsKit.Tests")]
+	public class BindingTests {
 		const string Reports = "crashlytics-reports";
 		static readonly string Marker = Path.Combine (Reports, "crash-marker");
 
-		public JobTests ()
+		public BindingTests ()
 		{
 			if (Directory.Exists (Reports))
 				Directory.Delete (Reports, true);
@@ -54,7 +55,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 			return core;
 		}
 
-		// Job 12: runs first, before any Crashlytics exists in this process.
+		// Runs first, before any Crashlytics exists in this process.
 		[Fact]
 		public void First_StaticCallBeforeAnyCrashlyticsThrowsTheJavaMessage ()
 		{
@@ -64,7 +65,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job01_Kits ()
+		public void Kits ()
 		{
 			var crashlytics = new Crashlytics ();
 			Assert.Same (crashlytics, Crashlytics.Instance);
@@ -92,7 +93,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job02_CoreBuilderBuildsTheCurrentCore ()
+		public void CoreBuilderBuildsTheCurrentCore ()
 		{
 			var builder = new CrashlyticsCore.Builder ();
 			Assert.Same (builder, builder.Delay (0).Disabled (false).Listener (new Listener ()));
@@ -102,7 +103,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job03_CustomKeysAppearInTheNextReportAndTheLastValueWins ()
+		public void CustomKeysAppearInTheNextReportAndTheLastValueWins ()
 		{
 			CrashlyticsCore core = Start (new CrashlyticsCore ());
 			Crashlytics.SetString ("string", "text");
@@ -128,7 +129,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job04_UserFieldsAppearInReports ()
+		public void UserFieldsAppearInReports ()
 		{
 			CrashlyticsCore core = Start (new CrashlyticsCore ());
 			Crashlytics.SetUserIdentifier ("id-1");
@@ -147,7 +148,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job05_LogLinesAppearInOrder ()
+		public void LogLinesAppearInOrder ()
 		{
 			CrashlyticsCore core = Start (new CrashlyticsCore ());
 			Crashlytics.Log ("first");
@@ -160,7 +161,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job06_LogExceptionWritesANonFatalReport ()
+		public void LogExceptionWritesANonFatalReport ()
 		{
 			Start (new CrashlyticsCore ());
 			Crashlytics.LogException (new Java.Lang.Throwable ("Payment failed"));
@@ -170,7 +171,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job07_CrashThrowsTheJavaException ()
+		public void CrashThrowsTheJavaException ()
 		{
 			Crashlytics crashlytics = new Crashlytics ();
 			var e = Assert.Throws<Java.Lang.Throwable> (() => crashlytics.Crash ());
@@ -180,7 +181,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job08_ListenerIsCalledOnceAfterACrashedRun ()
+		public void ListenerIsCalledOnceAfterACrashedRun ()
 		{
 			var listener = new Listener ();
 			new CrashlyticsCore.Builder ().Listener (listener).Build ();
@@ -197,7 +198,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job09_DisabledCoreRecordsAndWritesNothingAndDoesNotStart ()
+		public void DisabledCoreRecordsAndWritesNothingAndDoesNotStart ()
 		{
 			Directory.CreateDirectory (Reports);
 			File.WriteAllText (Marker, "");
@@ -213,7 +214,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job10_DelayedReportIsWrittenAfterTheDelayWithWhatWasRecordedAtTheEvent ()
+		public void DelayedReportIsWrittenAfterTheDelayWithWhatWasRecordedAtTheEvent ()
 		{
 			CrashlyticsCore core = Start (new CrashlyticsCore.Builder ().Delay (2).Build ());
 			core.Log ("before");
@@ -231,7 +232,7 @@ namespace Bindings.CrashlyticsKit.Tests {
 		}
 
 		[Fact]
-		public void Job11_PinningWithoutPinningInfo ()
+		public void PinningWithoutPinningInfo ()
 		{
 			Crashlytics crashlytics = new Crashlytics ();
 			var url = new Java.Net.URL ("https://example.com/reports");
