@@ -35,7 +35,7 @@ namespace Android.Runtime {
 
 		static IntPtr Fn (int index) => (*(IntPtr**) Env) [index];
 
-		static byte[] Z (string s) => Encoding.UTF8.GetBytes (s + "\0");
+		static byte[] NullTerminated (string text) => Encoding.UTF8.GetBytes (text + "\0");
 
 		static IntPtr Attach ()
 		{
@@ -78,7 +78,7 @@ namespace Android.Runtime {
 
 			// The one native method of the helper class: a Java proxy calls its managed peer back.
 			IntPtr helper = FindClass ("mono/android/ManagedProxy");
-			fixed (byte* name = Z ("invoke"), signature = Z ("(JLjava/lang/String;[Ljava/lang/Object;)Ljava/lang/Object;")) {
+			fixed (byte* name = NullTerminated ("invoke"), signature = NullTerminated ("(JLjava/lang/String;[Ljava/lang/Object;)Ljava/lang/Object;")) {
 				IntPtr* method = stackalloc IntPtr [3] { (IntPtr) name, (IntPtr) signature, (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, long, IntPtr, IntPtr, IntPtr>) &Java.Interop.JavaProxy.Invoke };
 				((delegate* unmanaged<IntPtr, IntPtr, IntPtr*, int, int>) Fn (215)) (e, helper, method, 1);
 				Check ();
@@ -101,7 +101,7 @@ namespace Android.Runtime {
 
 		internal static void ThrowNew (string classname, string message)
 		{
-			fixed (byte* text = Z (message))
+			fixed (byte* text = NullTerminated (message))
 				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) Fn (14)) (Env, FindClass (classname), text);
 		}
 
@@ -134,7 +134,7 @@ namespace Android.Runtime {
 			lock (classes) {
 				if (!classes.TryGetValue (classname, out IntPtr global)) {
 					IntPtr local;
-					fixed (byte* name = Z (classname))
+					fixed (byte* name = NullTerminated (classname))
 						local = Checked (((delegate* unmanaged<IntPtr, byte*, IntPtr>) Fn (6)) (Env, name));
 					classes [classname] = global = NewGlobalRef (local);
 					DeleteLocalRef (local);
@@ -145,7 +145,7 @@ namespace Android.Runtime {
 
 		static IntPtr MemberID (int index, IntPtr kls, string name, string signature)
 		{
-			fixed (byte* n = Z (name), s = Z (signature))
+			fixed (byte* n = NullTerminated (name), s = NullTerminated (signature))
 				return Checked (((delegate* unmanaged<IntPtr, IntPtr, byte*, byte*, IntPtr>) Fn (index)) (Env, kls, n, s));
 		}
 
